@@ -1,0 +1,9 @@
+namespace Gartetro.Core.Interfaces
+{
+    public interface IPlatformConstants
+    {
+        string AppCenterSecret { get; }
+
+        string DomainPrefix { get; }
+    }
+}

@@ -1,0 +1,8 @@
+using Firebase.Messaging;
+
+namespace Gartetro.Droid
+{
+    public class BaseFcmMessagingService : FirebaseMessagingService
+    {
+    }
+}

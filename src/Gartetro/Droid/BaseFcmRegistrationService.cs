@@ -1,0 +1,8 @@
+using Firebase.Iid;
+
+namespace Gartetro.Droid
+{
+    public class BaseFcmRegistrationService : FirebaseInstanceIdService
+    {
+    }
+}

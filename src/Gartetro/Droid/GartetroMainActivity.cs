@@ -1,0 +1,37 @@
+using System;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Gartetro.Core.Interfaces;
+
+namespace Gartetro.Droid
+{
+    public abstract class GartetroMainActivity : Activity
+    {
+        private IPlatformConstants _platformConstants;
+
+        public abstract int GetNotificationIconId();
+
+        public abstract int GetLauncherIconId();
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            // The app's own struct: every instance reports the same values.
+            var constantsType = GetType().Assembly.GetTypes()
+                .First(type => type.IsValueType && typeof(IPlatformConstants).IsAssignableFrom(type));
+            _platformConstants = (IPlatformConstants)Activator.CreateInstance(constantsType);
+            OnNewIntent(Intent);
+        }
+
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            if (intent.Data != null && intent.Data.Host.StartsWith(_platformConstants.DomainPrefix))
+            {
+                Console.WriteLine("Opening " + intent.Data);
+            }
+        }
+    }
+}
