@@ -9,6 +9,7 @@ foreach (var link in args)
 {
     activity.Start(new Intent { Data = new Uri(link) });
 }
+new Melririx.Droid.FcmRegistrationService().OnTokenRefresh();
 
 namespace Android.App
 {
@@ -25,18 +26,16 @@ namespace Android.App
 
         protected virtual void OnNewIntent(Intent intent) { }
 
-        // SingleInstance: the first start creates the activity, later ones reach the running one.
+        // SingleInstance: later starts reach the running instance.
         public void Start(Intent intent)
         {
-            if (Intent == null)
-            {
-                Intent = intent;
-                OnCreate(null);
-            }
-            else
+            if (Intent != null)
             {
                 OnNewIntent(intent);
+                return;
             }
+            Intent = intent;
+            OnCreate(null);
         }
     }
 }
@@ -45,9 +44,8 @@ namespace Android.Content
 {
     public class Intent
     {
-        public const string ActionView = "android.intent.action.VIEW";
-        public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
-        public const string CategoryDefault = "android.intent.category.DEFAULT";
+        public const string ActionView = "android.intent.action.VIEW",
+            CategoryBrowsable = "android.intent.category.BROWSABLE", CategoryDefault = "android.intent.category.DEFAULT";
         public Uri Data;
     }
 }
@@ -70,5 +68,8 @@ namespace Firebase.Messaging
 
 namespace Firebase.Iid
 {
-    public class FirebaseInstanceIdService : Android.App.Service { }
+    public class FirebaseInstanceIdService : Android.App.Service { public virtual void OnTokenRefresh() { } }
+
+    // The Firebase server hands each install a new token.
+    public class FirebaseInstanceId { public static FirebaseInstanceId Instance = new FirebaseInstanceId(); public string Token = Guid.NewGuid().ToString(); }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -18,16 +17,14 @@ namespace Gartetro.Droid
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            // The app's own struct: every instance reports the same values.
-            var constantsType = GetType().Assembly.GetTypes()
-                .First(type => type.IsValueType && typeof(IPlatformConstants).IsAssignableFrom(type));
+            var constantsType = Array.Find(GetType().Assembly.GetTypes(),
+                type => type.IsValueType && typeof(IPlatformConstants).IsAssignableFrom(type));
             _platformConstants = (IPlatformConstants)Activator.CreateInstance(constantsType);
             OnNewIntent(Intent);
         }
 
         protected override void OnNewIntent(Intent intent)
         {
-            base.OnNewIntent(intent);
             if (intent.Data != null && intent.Data.Host.StartsWith(_platformConstants.DomainPrefix))
             {
                 Console.WriteLine("Opening " + intent.Data);
